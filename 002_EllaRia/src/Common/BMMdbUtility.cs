@@ -1,0 +1,41 @@
+using System;
+using System.Windows.Forms;
+using System.IO;
+using System.Data.OleDb;
+using JRO;
+
+namespace EllaRia.Common
+{
+    public class BMMdbUtility
+    {
+        public void CompactDatabase()
+        {
+            try
+            {
+                JetEngine je = new JetEngineClass();
+
+                // 暗号化プロバイダと最適化前DB名とパス
+                string Data_Original = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=";
+                string pass = BMXMLUtility.GetClientXmlItem("DBPath") == string.Empty ? Environment.CurrentDirectory : BMXMLUtility.GetClientXmlItem("DBPath");
+                string MDB_SRC = pass + BMXMLUtility.GetClientXmlItem("DBName");
+
+                // 最適化後DB名 ※バックアップも兼ねて日付付きにしています
+                string MDB_DST = pass + "\\BMDB_" + DateTime.Now.ToString("yyyyMMddHHmm") + ".sib";
+
+                // パスワードがかかっている場合は、プロバイダ送信後に追加
+                string Data_Passsword = ";Jet OLEDB:Database Password=YOUR_DB_PASSWORD";
+
+                // 最適化
+                je.CompactDatabase(Data_Original + MDB_SRC + Data_Passsword, Data_Original + MDB_DST + Data_Passsword);
+                File.Delete(MDB_SRC);
+                File.Copy(MDB_DST, MDB_SRC);
+                BMMessage.Message("I/バックアップ・最適化が完了しました。再度アプリケーションを立ち上げてください。");
+            }
+            catch (Exception e)
+            {
+                BMMessage.Message("E/" + e.Message);
+                return;
+            }
+        }
+	}
+}

@@ -1,0 +1,8 @@
+namespace EllaRia.UI.Forms
+{
+    public interface IBMBaseEditForm
+    {
+        // ID
+        string Id { get; set; }
+    }
+}
