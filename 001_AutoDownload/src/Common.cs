@@ -121,7 +121,7 @@ namespace AutoDownload
             }
             try
             {
-                String basePath = Path.GetFullPath(baseDirectory).TrimEnd('\\') + "\\";
+                String basePath = Path.GetFullPath(baseDirectory).TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
                 String fullPath = Path.GetFullPath(Path.Combine(basePath, name));
                 return fullPath.Length > basePath.Length
                     && fullPath.StartsWith(basePath, StringComparison.OrdinalIgnoreCase);

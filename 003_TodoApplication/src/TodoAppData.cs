@@ -3,8 +3,6 @@ using System.Windows.Forms;
 using EllaRia.Common;
 using EllaRia.Data;
 using EllaRia.UI;
-using EllaRia.Report;
-using EllaRia.Report.Base;
 
 namespace TodoApplication
 {

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Text;
 using EllaRia.Common;
 using EllaRia.Data;
-using EllaRia.Classes;
 using EllaRia.UI;
 using EllaRia.UI.Controls;
 

@@ -27,7 +27,7 @@ namespace TodoApplication
             // InitializeComponent only wires their Click handlers and sets the title.
             InitializeComponent();
             // ログ出力
-            new BMLogger(form_id, BMConst.ACTION_ID.SHOW.ToString());
+            new BMLogger(form_id, BMConst.ACTION_ID.Open.ToString(), "");
 
             // A \n in a caption breaks the button text onto a second line. These assignments
             // replace any caption set earlier by the base form.

@@ -32,7 +32,7 @@ namespace EllaRia.Common
 			return true;
         }
 
-		public static void IsControlVisible(int userAuth, Control authCtrl, int ctrlAuth, Control outAuthCtrl)
+		public static void IsControlVisible(int userAuth, Control authCtrl, int ctrlAuth, Control outAuthCtrl = null)
 		{
 			if (userAuth >= ctrlAuth)
 			{
@@ -66,7 +66,7 @@ namespace EllaRia.Common
 			}
 		}
 
-		public static void IsButtonEnabled(int userAuth, BMButton authCtrl, int ctrlAuth, string outText)
+		public static void IsButtonEnabled(int userAuth, BMButton authCtrl, int ctrlAuth, string outText = "")
 		{
 			if (userAuth < ctrlAuth)
 			{

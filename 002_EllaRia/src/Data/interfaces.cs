@@ -10,6 +10,13 @@ namespace EllaRia.Data
         string update_time { get; set; }
     }
 
+    /// <summary>
+    /// データ定義クラス（DataField）の目印
+    /// </summary>
+    public interface IBMDataField
+    {
+    }
+
     public interface IBMDataObject
     {
         /// <summary>

@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Reflection;
 using System.Windows.Forms;
-using TodoApplication.Todos;
+using DataField = TodoApplication.Todos.DataField;
 
 
 

@@ -4,7 +4,6 @@ using System.Data;
 using System.Windows.Forms;
 using EllaRia.Common;
 using TodoApplication.Data;
-using TodoApplication.Todos;
 
 namespace TodoApplication.UI.Forms
 {
