@@ -12,63 +12,12 @@ using Xunit;
 
 namespace TodoApplication.Tests
 {
-    [CollectionDefinition("Database", DisableParallelization = true)]
-    public class DatabaseCollection { }
-
     /// <summary>
     /// データオブジェクトと BMDBUtility を、出荷用 BMDB.sql から作ったデータベースで動かす
-    /// （BMAppData とカレントフォルダを使うので並列にしない）
     /// </summary>
     [Collection("Database")]
-    public class DataTests : IDisposable
+    public class DataTests : DatabaseTest
     {
-        private string dir = Path.Combine(Path.GetTempPath(), "bmdb" + Guid.NewGuid().ToString("N"));
-        private string original = Environment.CurrentDirectory;
-
-        public DataTests()
-        {
-            string root = AppDomain.CurrentDomain.BaseDirectory;
-            while (!File.Exists(Path.Combine(root, "003_TodoApplication", "db", "BMDB.sql")))
-            {
-                root = Path.GetDirectoryName(root.TrimEnd(Path.DirectorySeparatorChar));
-            }
-            Directory.CreateDirectory(this.dir);
-            File.WriteAllText(Path.Combine(this.dir, "BMClient.xml"),
-                "<?xml version=\"1.0\" encoding=\"utf-8\"?><BMClient><ApplicationName>GroupToDo</ApplicationName><DBPath></DBPath>"
-                + "<DBName>\\BMDB.sib</DBName><DefaultUser></DefaultUser><DefaultPassword></DefaultPassword></BMClient>");
-
-            //ビルド（AfterBuild）と同じく sqlite3 で作る
-            ProcessStartInfo info = new ProcessStartInfo("sqlite3", "-bail \"" + Path.Combine(this.dir, "BMDB.sib") + "\" \".read '"
-                + Path.Combine(root, "003_TodoApplication", "db", "BMDB.sql") + "'\"");
-            info.UseShellExecute = false;
-            Process p = Process.Start(info);
-            p.WaitForExit();
-            Assert.Equal(0, p.ExitCode);
-
-            Environment.CurrentDirectory = this.dir;
-            BMAppData.DB = new BMDBUtility();
-            BMAppData.DB.OpenDB();
-            BMConst.OutPutLog = true;
-            Assert.True(new BMUsers().Login("admin", "admin123"));
-        }
-
-        public void Dispose()
-        {
-            BMAppData.DB.CloseDB();
-            Environment.CurrentDirectory = this.original;
-            Directory.Delete(this.dir, true);
-        }
-
-        private static void Set(IBMDataField field, string name, object value)
-        {
-            field.GetType().GetProperty(name).SetValue(field, value, null);
-        }
-
-        private static object Get(IBMDataField field, string name)
-        {
-            return field.GetType().GetProperty(name).GetValue(field, null);
-        }
-
         /// <summary>
         /// TodoEditForm.SaveItem と同じ順で保存する（ToDo → AddTodosUsersData → ログ → Commit）
         /// </summary>

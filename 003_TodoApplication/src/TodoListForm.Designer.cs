@@ -33,6 +33,7 @@ namespace TodoApplication
             this.cmdSearch2 = new EllaRia.UI.Controls.BMComboBox();
             this.cmdSearch1 = new EllaRia.UI.Controls.BMComboBox();
             this.notifyMenuStrip = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.メニューToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toDo一覧ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toDo新規作成ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
@@ -145,6 +146,7 @@ namespace TodoApplication
             // notifyMenuStrip
             // 
             this.notifyMenuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.メニューToolStripMenuItem,
             this.toDo一覧ToolStripMenuItem,
             this.toDo新規作成ToolStripMenuItem,
             this.toolStripSeparator2,
@@ -160,7 +162,14 @@ namespace TodoApplication
             this.toolStripSeparator1,
             this.終了ToolStripMenuItem});
             this.notifyMenuStrip.Name = "notifyMenuStrip";
-            this.notifyMenuStrip.Size = new System.Drawing.Size(163, 264);
+            this.notifyMenuStrip.Size = new System.Drawing.Size(163, 286);
+            // 
+            // メニューToolStripMenuItem
+            // 
+            this.メニューToolStripMenuItem.Name = "メニューToolStripMenuItem";
+            this.メニューToolStripMenuItem.Size = new System.Drawing.Size(162, 22);
+            this.メニューToolStripMenuItem.Text = "メニュー";
+            this.メニューToolStripMenuItem.Click += new System.EventHandler(this.メニューToolStripMenuItem_Click);
             // 
             // toDo一覧ToolStripMenuItem
             // 
@@ -409,6 +418,7 @@ namespace TodoApplication
         private System.Windows.Forms.ToolStripMenuItem 終了ToolStripMenuItem;
         private System.Windows.Forms.NotifyIcon notifyIcon;
         private System.Windows.Forms.ToolStripMenuItem 操作ログToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem メニューToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem toDo一覧ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem toDo新規作成ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem バージョン情報ToolStripMenuItem;

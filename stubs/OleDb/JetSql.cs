@@ -66,7 +66,7 @@ namespace System.Data.OleDb
 
                     string literal = sql.Substring(i, end - i + 1);
                     DateTime date;
-                    if (false && TryParseDateTimeText(literal.Substring(1, literal.Length - 2), out date))
+                    if (TryParseDateTimeText(literal.Substring(1, literal.Length - 2), out date))
                     {
                         literal = Quote(date);
                     }

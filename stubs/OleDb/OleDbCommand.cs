@@ -38,7 +38,7 @@ namespace System.Data.OleDb
         /// </summary>
         public object ExecuteScalar()
         {
-            lock (this.Open().SyncRoot)
+            lock (this.CheckedConnection().SyncRoot)
             {
                 using (SqliteCommand cmd = this.CreateSqliteCommand())
                 using (SqliteDataReader reader = cmd.ExecuteReader())
@@ -57,7 +57,7 @@ namespace System.Data.OleDb
         /// </summary>
         public int ExecuteNonQuery()
         {
-            lock (this.Open().SyncRoot)
+            lock (this.CheckedConnection().SyncRoot)
             {
                 using (SqliteCommand cmd = this.CreateSqliteCommand())
                 {
@@ -71,7 +71,7 @@ namespace System.Data.OleDb
         /// </summary>
         internal JetResult ExecuteResult()
         {
-            lock (this.Open().SyncRoot)
+            lock (this.CheckedConnection().SyncRoot)
             {
                 using (SqliteCommand cmd = this.CreateSqliteCommand())
                 using (SqliteDataReader reader = cmd.ExecuteReader())
@@ -116,9 +116,9 @@ namespace System.Data.OleDb
         }
 
         /// <summary>
-        /// 開いている接続を返す
+        /// 設定されている接続を返す
         /// </summary>
-        private OleDbConnection Open()
+        private OleDbConnection CheckedConnection()
         {
             if (this.Connection == null)
             {

@@ -1,0 +1,100 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using EllaRia.Common;
+using EllaRia.Data;
+using EllaRia.UI.Controls;
+using Xunit;
+
+namespace TodoApplication.Tests
+{
+    /// <summary>
+    /// フレームワーク（基本フォーム、コントロール、設定XML、最適化）の規則
+    /// </summary>
+    [Collection("Database")]
+    public class FrameworkTests : DatabaseTest
+    {
+        [Fact]
+        public void FunctionKeysAreEnabledOnlyWithACaption()
+        {
+            BMAppData.Authority_Id = "5";
+            WorkListForm form = new WorkListForm();
+            BMButton f1 = Field<BMButton>(form, "btnF1");
+
+            //基本一覧フォームの見出しがあるキーだけ使え、画面が消したキー・見出しのないキーは使えない
+            Assert.True(f1.Enabled);
+            Assert.Equal("明細", Field<BMButton>(form, "btnF4").Text);
+            Assert.True(Field<BMButton>(form, "btnF4").Enabled);
+            Assert.False(Field<BMButton>(form, "btnF2").Enabled);
+            Assert.False(Field<BMButton>(form, "btnF6").Enabled);
+
+            //権限が足りないと見出しが消え、キーも使えなくなる（TodoListForm_Load の F1/F3/F8）
+            BMCommon.IsButtonEnabled(1, f1, 2);
+            Assert.False(f1.Enabled);
+        }
+
+        [Fact]
+        public void EditFormFieldsRoundTripThroughTheControls()
+        {
+            TodoEditForm form = new TodoEditForm();
+            using (new ModalCloser())
+            {
+                form.Show();
+            }
+            IBMDataField field = form.DataObjects.BaseField;
+            Set(field, "Todo_Name", "件名");
+            Set(field, "Todo_Memo", "内容");
+            Set(field, "Todo_Date", "2026/12/14 10:30:00");
+            Set(field, "Message_Flg", true);
+            Set(field, "Mail_Flg", false);
+            Set(field, "End_Flg", true);
+
+            form.GetField();
+            form.DataObjects.BaseField = (IBMDataField)Activator.CreateInstance(field.GetType());
+            form.SetField();
+
+            foreach (string name in new[] { "Todo_Name", "Todo_Memo", "Todo_Date", "Message_Flg", "Mail_Flg", "End_Flg" })
+            {
+                Assert.Equal(Get(field, name), Get(form.DataObjects.BaseField, name));
+            }
+            form.Close();
+        }
+
+        [Fact]
+        public void SettingsAreReadWrittenAndEmptyWhenMissing()
+        {
+            Assert.Equal("GroupToDo", BMXMLUtility.GetClientXmlItem("ApplicationName"));
+            Assert.Equal(string.Empty, BMXMLUtility.GetClientXmlItem("NoSuchItem"));
+
+            //フォルダ選択画面が書く DBPath（空ならカレントフォルダ）
+            BMXMLUtility.WriteClientXmlItem("DBPath", this.dir);
+            Assert.Equal(this.dir, BMXMLUtility.GetClientXmlItem("DBPath"));
+            Assert.Equal(this.dir, BMConst.DbPath());
+
+            //BMServer.xml は DB のフォルダから読む
+            Assert.Equal(string.Empty, BMXMLUtility.GetServerXmlItem("OutPutLog"));
+            File.Copy(Path.Combine(RepoRoot(), "003_TodoApplication", "BMServer.xml"), Path.Combine(this.dir, "BMServer.xml"));
+            Assert.Equal("true", BMXMLUtility.GetServerXmlItem("OutPutLog"));
+        }
+
+        [Fact]
+        public void CompactionLeavesABackupAndTheSameData()
+        {
+            new BMLogger("To001", "Open", "最適化前");
+            int logs = new BMLogs { ListCursor = "LOGS_LIST" }.GetList("", "", "").Rows.Count;
+            BMAppData.DB.CloseDB();
+
+            using (ModalCloser closer = new ModalCloser())
+            {
+                new BMMdbUtility().CompactDatabase();
+                Assert.Equal(new[] { "MessageBoxForm" }, closer.Opened);
+            }
+
+            Assert.Single(Directory.GetFiles(this.dir, "BMDB_*.sib"));
+            BMAppData.DB = new BMDBUtility();
+            BMAppData.DB.OpenDB();
+            Assert.Equal(logs, new BMLogs { ListCursor = "LOGS_LIST" }.GetList("", "", "").Rows.Count);
+        }
+    }
+}
