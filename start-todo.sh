@@ -43,3 +43,7 @@ fi
 export FONTCONFIG_FILE="$root/003_TodoApplication/fonts.conf" MONO_IOMAP=all
 cd "$bin" || exit 1
 mono TodoApplication.exe
+code=$?
+# 起動時の更新確認から始まったアップデート（AutoDownload1.exe E）が終わるまで、サーバと画面を残す
+while pgrep -f AutoDownload1.exe > /dev/null; do sleep 1; done
+exit $code

@@ -385,6 +385,7 @@ namespace TodoApplication
             this.Name = "TodoListForm";
             this.Text = "TodoListForm";
             this.Load += new System.EventHandler(this.TodoListForm_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.TodoListForm_FormClosed);
             this.Resize += new System.EventHandler(this.TodoListForm_Resize);
             this.Controls.SetChildIndex(this.lblSearch7, 0);
             this.Controls.SetChildIndex(this.lblSearch8, 0);

@@ -216,6 +216,12 @@ namespace TodoApplication
             }
         }
 
+        private void TodoListForm_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            // 閉じたら通知領域のアイコンを消す（Mono では破棄だけでは消えず、終了時に落ちる）
+            this.notifyIcon.Visible = false;
+        }
+
         private void notifyIcon_DoubleClick(object sender, EventArgs e)
         {
             this.Visible = true;
@@ -567,7 +573,8 @@ namespace TodoApplication
                     // ClosingMessage is turned off so that closing here, or for a backup, skips
                     // the usual close confirmation.
                     this.ClosingMessage = false;
-                    this.Close();
+                    // 画面を閉じるのは画面のスレッドで行う
+                    this.Invoke(new MethodInvoker(this.Close));
                 }
             }
         }
