@@ -19,7 +19,6 @@ export http_proxy="http://127.0.0.1:$(head -n 1 "$portfile")/"
 
 # メール送信先の SMTP サーバ（受信したメールは MAIL_DIR に Maildir 形式で残る）
 mail_dir=${MAIL_DIR:-/tmp/grouptodo-mail}
-mkdir -p "$mail_dir"
 /usr/bin/python3 -m aiosmtpd -n -l 127.0.0.1:2525 -c aiosmtpd.handlers.Mailbox "$mail_dir" &
 pids+=($!)
 

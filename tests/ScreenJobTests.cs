@@ -68,13 +68,16 @@ namespace TodoApplication.Tests
                 int due = AddTodo("Report", DateTime.Now.AddMinutes(-5), true, true);
                 int later = AddTodo("Later", DateTime.Now.AddHours(2), true, true);
 
-                //タイマーが起動するバックグラウンド処理
+                //タイマーが起動するバックグラウンド処理（画面のスレッドとは別のスレッドで動く）
+                BMCommon.DoubleMutexCheck("GroupToDo");
                 TodoListForm list = new TodoListForm();
                 MethodInfo work = typeof(TodoListForm).GetMethod("backgroundWorker_DoWork", BindingFlags.Instance | BindingFlags.NonPublic);
                 using (ModalCloser closer = new ModalCloser())
                 {
-                    work.Invoke(list, new object[] { list, new DoWorkEventArgs(null) });
-                    Assert.Contains("MessageForm", closer.Opened);
+                    System.Threading.Thread worker = new System.Threading.Thread(() => work.Invoke(list, new object[] { list, new DoWorkEventArgs(null) }));
+                    worker.Start();
+                    worker.Join();
+                    Assert.Equal(new[] { "MessageForm" }, closer.Opened);
                 }
 
                 string mail = File.ReadAllText(Assert.Single(Directory.GetFiles(Path.Combine(maildir, "new"))));

@@ -132,6 +132,12 @@ namespace EllaRia.Common
         /// <returns>true:起動可</returns>
         public static bool DoubleMutexCheck(string mutexName)
         {
+            // このプロセスで取得済みなら、どのスレッドの画面でも起動可（リマインダーの画面は別スレッド）
+            if (ownMutex != null)
+            {
+                return true;
+            }
+
             Mutex mutex = new Mutex(false, mutexName);
 
             // 二重起動を調べます。
@@ -145,7 +151,13 @@ namespace EllaRia.Common
                 return false;
             }
 
+            ownMutex = mutex;
             return true;
         }
+
+        /// <summary>
+        /// 二重起動判定で取得したミューテックス
+        /// </summary>
+        private static Mutex ownMutex;
 	}//class
 }
