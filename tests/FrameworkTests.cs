@@ -45,7 +45,8 @@ namespace TodoApplication.Tests
             IBMDataField field = form.DataObjects.BaseField;
             Set(field, "Todo_Name", "件名");
             Set(field, "Todo_Memo", "内容");
-            Set(field, "Todo_Date", "2026/12/14 10:30:00");
+            //Todos.GetItem が読む DateTime.ToString() の形
+            Set(field, "Todo_Date", new DateTime(2026, 12, 14, 10, 30, 0).ToString());
             Set(field, "Message_Flg", true);
             Set(field, "Mail_Flg", false);
             Set(field, "End_Flg", true);
@@ -54,10 +55,11 @@ namespace TodoApplication.Tests
             form.DataObjects.BaseField = (IBMDataField)Activator.CreateInstance(field.GetType());
             form.SetField();
 
-            foreach (string name in new[] { "Todo_Name", "Todo_Memo", "Todo_Date", "Message_Flg", "Mail_Flg", "End_Flg" })
+            foreach (string name in new[] { "Todo_Name", "Todo_Memo", "Message_Flg", "Mail_Flg", "End_Flg" })
             {
                 Assert.Equal(Get(field, name), Get(form.DataObjects.BaseField, name));
             }
+            Assert.Equal(new DateTime(2026, 12, 14, 10, 30, 0), DateTime.Parse((string)Get(form.DataObjects.BaseField, "Todo_Date")));
             form.Close();
         }
 

@@ -61,6 +61,19 @@ namespace EllaRia.UI.Controls
         }
 
         /// <summary>
+        /// 行見出しのクリックでその行を現在行にする（Mono は選択だけで現在のセルを動かさない）
+        /// </summary>
+        protected override void OnRowHeaderMouseClick(DataGridViewCellMouseEventArgs e)
+        {
+            base.OnRowHeaderMouseClick(e);
+            DataGridViewColumn col = this.Columns.GetFirstColumn(DataGridViewElementStates.Visible);
+            if (e.RowIndex >= 0 && col != null)
+            {
+                this.CurrentCell = this.Rows[e.RowIndex].Cells[col.Index];
+            }
+        }
+
+        /// <summary>
         /// 列プロパティを格納する。
         /// </summary>
         /// <param name="col">列数</param>

@@ -14,6 +14,28 @@ namespace EllaRia.UI.Controls
             this.Font = BMFont.BM_FONT;
         }
 
+        /// <summary>
+        /// 表示文字（設定は書式によらず日付として読む。Mono は表示書式でしか読めないため）
+        /// </summary>
+        public override string Text
+        {
+            get
+            {
+                return base.Text;
+            }
+            set
+            {
+                if (string.IsNullOrEmpty(value))
+                {
+                    base.Text = value;
+                }
+                else
+                {
+                    this.Value = DateTime.Parse(value);
+                }
+            }
+        }
+
         protected override void OnGotFocus(EventArgs e)
         {
             base.OnGotFocus(e);
