@@ -61,15 +61,23 @@ namespace EllaRia.UI.Controls
         }
 
         /// <summary>
-        /// 行見出しのクリックでその行を現在行にする（Mono は選択だけで現在のセルを動かさない）
+        /// 行見出しのクリックでその行を現在行にする（Mono は行を選ぶだけで現在のセルを動かさない）
         /// </summary>
-        protected override void OnRowHeaderMouseClick(DataGridViewCellMouseEventArgs e)
+        protected override void OnMouseUp(MouseEventArgs e)
         {
-            base.OnRowHeaderMouseClick(e);
-            DataGridViewColumn col = this.Columns.GetFirstColumn(DataGridViewElementStates.Visible);
-            if (e.RowIndex >= 0 && col != null)
+            base.OnMouseUp(e);
+            HitTestInfo hit = this.HitTest(e.X, e.Y);
+            if (hit.Type != DataGridViewHitTestType.RowHeader || hit.RowIndex < 0)
             {
-                this.CurrentCell = this.Rows[e.RowIndex].Cells[col.Index];
+                return;
+            }
+            foreach (DataGridViewColumn col in this.Columns)
+            {
+                if (col.Visible)
+                {
+                    this.CurrentCell = this.Rows[hit.RowIndex].Cells[col.Index];
+                    break;
+                }
             }
         }
 
