@@ -3,7 +3,7 @@
 # 使い方: bash start-todo.sh   （事前に dotnet build を実行しておくこと）
 #   UPDATE_DIR  起動時の更新確認に使う更新フォルダ（stubs/update_server.py が配信する。既定は空のフォルダ＝更新なし）
 #   MAIL_DIR    ローカル SMTP サーバ（127.0.0.1:2525）が受け取ったメールを置く Maildir（既定 /tmp/grouptodo-mail）
-# 画面がない（$DISPLAY が空の）ときは Xvfb と通知領域（trayer）を起動する。
+# 画面がない（$DISPLAY が空の）ときは Xvfb とウィンドウマネージャ（openbox、最小化に要る）と通知領域（trayer）を起動する。
 root=$(cd "$(dirname "$0")" && pwd)
 bin="$root/003_TodoApplication/bin/Debug/net48"
 pids=()
@@ -28,12 +28,14 @@ if ! lpstat -p PDF > /dev/null 2>&1; then
     lpadmin -p PDF -v cups-pdf:/ -P /usr/share/ppd/cups-pdf/CUPS-PDF_opt.ppd -E && lpadmin -d PDF
 fi
 
-# 画面がなければ Xvfb と通知領域を起動する
+# 画面がなければ Xvfb、ウィンドウマネージャと通知領域を起動する
 if [ -z "$DISPLAY" ]; then
     export DISPLAY=:$(for n in $(seq 90 199); do [ -e /tmp/.X11-unix/X$n ] || { echo $n; break; }; done)
     Xvfb "$DISPLAY" -screen 0 1280x1024x24 > /dev/null 2>&1 &
     pids+=($!)
     until [ -e "/tmp/.X11-unix/X${DISPLAY#:}" ]; do sleep 0.1; done
+    openbox > /dev/null 2>&1 &
+    pids+=($!)
     trayer --edge top --align right --widthtype request --height 24 > /dev/null 2>&1 &
     pids+=($!)
     echo "DISPLAY=$DISPLAY"
