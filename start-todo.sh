@@ -2,7 +2,7 @@
 # ToDo アプリケーション（TodoApplication.exe）を起動する。
 # 使い方: bash start-todo.sh   （事前に dotnet build を実行しておくこと）
 #   UPDATE_DIR  起動時の更新確認に使う更新フォルダ（stubs/update_server.py が配信する。既定は空のフォルダ＝更新なし）
-#   MAIL_DIR    ローカル SMTP サーバ（127.0.0.1:2525）が受け取ったメールを置く Maildir（既定 /tmp/grouptodo-mail）
+#   MAIL_DIR    ローカル SMTP サーバ（127.0.0.1:2525）が受け取ったメールを置く Maildir（既定 /tmp/todo-mail）
 # 画面がない（$DISPLAY が空の）ときは Xvfb とウィンドウマネージャ（openbox、最小化に要る）と通知領域（trayer）を起動する。
 root=$(cd "$(dirname "$0")" && pwd)
 bin="$root/003_TodoApplication/bin/Debug/net48"
@@ -18,7 +18,7 @@ until [ -s "$portfile" ]; do sleep 0.1; done
 export http_proxy="http://127.0.0.1:$(head -n 1 "$portfile")/"
 
 # メール送信先の SMTP サーバ（受信したメールは MAIL_DIR に Maildir 形式で残る）
-mail_dir=${MAIL_DIR:-/tmp/grouptodo-mail}
+mail_dir=${MAIL_DIR:-/tmp/todo-mail}
 /usr/bin/python3 -m aiosmtpd -n -l 127.0.0.1:2525 -c aiosmtpd.handlers.Mailbox "$mail_dir" &
 pids+=($!)
 
