@@ -4,7 +4,9 @@ using System.Linq;
 using System.Windows.Forms;
 using EllaRia.Common;
 using EllaRia.Data;
+using EllaRia.UI;
 using EllaRia.UI.Controls;
+using TodoApplication.UI.Forms;
 using Xunit;
 
 namespace TodoApplication.Tests
@@ -32,6 +34,34 @@ namespace TodoApplication.Tests
             //権限が足りないと見出しが消え、キーも使えなくなる（TodoListForm_Load の F1/F3/F8）
             BMCommon.IsButtonEnabled(1, f1, 2);
             Assert.False(f1.Enabled);
+        }
+
+        [Fact]
+        public void GridEditInTheCurrentRowIsSavedByF9AndCaptionsSurviveTheRebind()
+        {
+            CategoryListForm form = new CategoryListForm { ClosingMessage = false };
+            BMDataGridView grid = Field<BMDataGridView>(form, "grdData");
+            form.Show();
+            form.AddItem();
+
+            //新規行の名前を入力したまま（行は編集中）F9 で保存する
+            grid.Focus();
+            grid.CurrentCell = grid[2, grid.Rows.Count - 1];
+            grid.CurrentCell.Value = "会議";
+            using (ModalCloser closer = new ModalCloser())
+            {
+                typeof(BMBaseLogicForm).GetMethod("BMBaseLogicForm_KeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(form, new object[] { form, new KeyEventArgs(Keys.F9) });
+                Assert.Equal(new[] { "MessageBoxForm" }, closer.Opened);
+            }
+            Assert.Equal("会議", BMAppData.DB.GetDataTable("SELECT category_name FROM categorys ORDER BY id DESC").Rows[0][0]);
+            form.Close();
+
+            //コンストラクタで結び付けたグリッドも、表示のときに作り直された列に見出しが付く
+            BMUserSelectForm select = new BMUserSelectForm();
+            select.Show();
+            Assert.Equal(new[] { "", "ユーザID", "ユーザ名" }, Field<BMDataGridView>(select, "Grid").Columns.Cast<DataGridViewColumn>().Select(c => c.HeaderText));
+            select.Close();
         }
 
         [Fact]

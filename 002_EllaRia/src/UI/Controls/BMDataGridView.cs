@@ -1,3 +1,4 @@
+using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using EllaRia.Common;
@@ -15,6 +16,11 @@ namespace EllaRia.UI.Controls
         };
 
         public GridColumn[] Col { get; set; }
+
+        /// <summary>
+        /// SetGridColumns で列プロパティを格納したか
+        /// </summary>
+        private bool gridColumnsSet;
 
         public BMDataGridView()
 		{
@@ -82,11 +88,37 @@ namespace EllaRia.UI.Controls
         }
 
         /// <summary>
+        /// フォーカスが離れるとき、セルと現在行の編集を確定する（Mono はボタンへ移っても現在行の編集を終えない）
+        /// </summary>
+        protected override void OnValidating(CancelEventArgs e)
+        {
+            base.OnValidating(e);
+            this.EndEdit();
+            if (this.DataSource != null)
+            {
+                this.BindingContext[this.DataSource, this.DataMember].EndCurrentEdit();
+            }
+        }
+
+        /// <summary>
+        /// データの結び付けが終わったら列プロパティを格納し直す（Mono は列を後から作り直す）
+        /// </summary>
+        protected override void OnDataBindingComplete(DataGridViewBindingCompleteEventArgs e)
+        {
+            base.OnDataBindingComplete(e);
+            if (this.gridColumnsSet)
+            {
+                this.SetGridColumns(this.ColumnCount);
+            }
+        }
+
+        /// <summary>
         /// 列プロパティを格納する。
         /// </summary>
         /// <param name="col">列数</param>
         public void SetGridColumns(int col)
         {
+            this.gridColumnsSet = true;
 			for (int i = 0; i < col; i++)
 			{
 				this.Columns[i].HeaderText = this.Col[i].Text;
