@@ -67,29 +67,34 @@ namespace TodoApplication.Tests
         [Fact]
         public void EditFormFieldsRoundTripThroughTheControls()
         {
-            TodoEditForm form = new TodoEditForm();
+            //10時前の期限で1件登録する（ユーザは自分1人）
+            TodoEditForm saved = new TodoEditForm();
+            saved.UserIds.Add(BMAppData.User_Id);
+            IBMDataField field = saved.DataObjects.BaseField;
+            Set(field, "Todo_Name", "件名");
+            Set(field, "Todo_Memo", "内容");
+            Set(field, "Todo_Date", new DateTime(2026, 12, 14, 9, 5, 0).ToString());
+            Set(field, "Message_Flg", true);
+            Set(field, "Mail_Flg", false);
+            Set(field, "End_Flg", true);
+            saved.DataObjects.Save();
+            typeof(TodoEditForm).GetMethod("AddTodosUsersData", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(saved, null);
+
+            //編集で開き（Todos.GetItem → GetField）、何も変えずにコントロールから読み戻す
+            TodoEditForm form = new TodoEditForm { Id = saved.DataObjects.GetMaxId().ToString() };
             using (new ModalCloser())
             {
                 form.Show();
             }
-            IBMDataField field = form.DataObjects.BaseField;
-            Set(field, "Todo_Name", "件名");
-            Set(field, "Todo_Memo", "内容");
-            //Todos.GetItem が読む DateTime.ToString() の形
-            Set(field, "Todo_Date", new DateTime(2026, 12, 14, 10, 30, 0).ToString());
-            Set(field, "Message_Flg", true);
-            Set(field, "Mail_Flg", false);
-            Set(field, "End_Flg", true);
-
-            form.GetField();
-            form.DataObjects.BaseField = (IBMDataField)Activator.CreateInstance(field.GetType());
             form.SetField();
 
             foreach (string name in new[] { "Todo_Name", "Todo_Memo", "Message_Flg", "Mail_Flg", "End_Flg" })
             {
                 Assert.Equal(Get(field, name), Get(form.DataObjects.BaseField, name));
             }
-            Assert.Equal(new DateTime(2026, 12, 14, 10, 30, 0), DateTime.Parse((string)Get(form.DataObjects.BaseField, "Todo_Date")));
+            Assert.Equal(new DateTime(2026, 12, 14, 9, 5, 0), DateTime.Parse((string)Get(form.DataObjects.BaseField, "Todo_Date")));
+            //変更のない画面は未保存の確認も変更ログも出さない
+            Assert.True(BMCommon.IsFieldEqual(form.DataObjects.BaseField, form.DataObjects.BaseFieldOld));
             form.Close();
         }
 

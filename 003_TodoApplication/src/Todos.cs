@@ -257,7 +257,7 @@ namespace TodoApplication
                 field.Importance = (byte)dr["importance"];
                 field.Todo_Name = dr["todo_name"]		.ToString();
                 field.Todo_Memo = dr["todo_memo"]		.ToString();
-                field.Todo_Date = dr["todo_date"]		.ToString();
+                field.Todo_Date = string.Format("{0:yyyy/MM/dd HH:mm:ss}", dr["todo_date"]);	// 期限の画面と同じ書式（空はそのまま空）
                 field.Message_Flg = (bool)dr["message_flg"];
                 field.Mail_Flg = (bool)dr["mail_flg"];
                 field.End_Flg = (bool)dr["end_flg"];
