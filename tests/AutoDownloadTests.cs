@@ -4,6 +4,9 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Threading;
+using System.Windows.Forms;
+using TodoApplication.Tests;
 using Xunit;
 
 namespace AutoDownload.Tests
@@ -138,6 +141,40 @@ namespace AutoDownload.Tests
             String log = File.ReadAllText(Directory.GetFiles(Local("UpdateComponentLog"), "update*.txt").Single());
             Assert.Contains("app.txt\t9.9.9.9\t3KB", log);
             Assert.Contains("delete" + Environment.NewLine + "old.dll\t", log);
+        }
+
+        [Fact]
+        public void CheckListsAFileWhoseVersionFileIsMissing()
+        {
+            //手元にあるが、版を比べる DummyFile がない
+            File.WriteAllText(Local("app.txt"), "app v1");
+            Serve(Entry("app.txt", "1.0", "3", "missing.exe", "0"));
+            Common com = new Common();
+            com.GetUpdateFile();
+
+            Assert.Equal(new[] { "app.txt" }, com.UpdateFiles.Select(f => f.FileName));
+        }
+
+        [Fact]
+        public void UpdateRunReportsAFailedDownload()
+        {
+            //一覧にあってサーバにないファイルはダウンロードに失敗する
+            Serve(Entry("gone.txt", "1.0", "1", "", "0"));
+            using (ModalCloser closer = new ModalCloser())
+            {
+                download form = new download();
+                form.Show();
+                for (int i = 0; i < 600 && !form.IsDisposed; i++)
+                {
+                    Application.DoEvents();
+                    Thread.Sleep(50);
+                }
+
+                Assert.True(form.IsDisposed);
+                Assert.Contains(closer.Texts, t => t.Contains("アップデートに失敗しました"));
+                Assert.DoesNotContain(closer.Texts, t => t.Contains("完了"));
+            }
+            Assert.False(File.Exists(Local("gone.txt")));
         }
 
         [Fact]

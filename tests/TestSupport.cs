@@ -84,6 +84,8 @@ namespace TodoApplication.Tests
     public sealed class ModalCloser : IDisposable
     {
         public readonly List<string> Opened = new List<string>();
+        /// <summary>開いたメッセージボックスの本文（Mono の MessageBoxForm が持つ）</summary>
+        public readonly List<string> Texts = new List<string>();
         private readonly HashSet<Form> seen = new HashSet<Form>();
         private readonly System.Threading.Timer timer;
 
@@ -111,6 +113,8 @@ namespace TodoApplication.Tests
                     if (this.seen.Add(f))
                     {
                         this.Opened.Add(f.GetType().Name);
+                        System.Reflection.FieldInfo text = f.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+                        if (text != null) this.Texts.Add((string)text.GetValue(f));
                         continue;
                     }
                 }

@@ -84,9 +84,10 @@ namespace AutoDownload
                 {
                     String file = this.CurrentDirectory + "\\";
                     file += dummyFile == String.Empty ? fileName : dummyFile;
-                    FileVersionInfo fv = FileVersionInfo.GetVersionInfo(file);
+                    //版を比べるファイルがない場合もダウンロードする
+                    FileVersionInfo fv = File.Exists(file) ? FileVersionInfo.GetVersionInfo(file) : null;
 
-                    if (fv.FileVersion != updateNode.SelectSingleNode("Version").InnerText)
+                    if (fv == null || fv.FileVersion != updateNode.SelectSingleNode("Version").InnerText)
                     {
                         downloadFlg = true;
                     }
@@ -204,6 +205,10 @@ namespace AutoDownload
                 MessageBox.Show(ex.Message);
                 throw;
             }
+            finally
+            {
+                wc.Dispose();
+            }
         }
 
         private XmlDocument serverLoadXml()
@@ -223,11 +228,12 @@ namespace AutoDownload
                 System.IO.StreamReader sr = new System.IO.StreamReader(resStrm);
                 System.Xml.XmlDocument XmlDoc = new System.Xml.XmlDocument();
                 XmlDoc.XmlResolver = null;
-                XmlDoc.LoadXml(sr.ReadToEnd());
+                String xmlText = sr.ReadToEnd();
                 
-                //閉じる
+                //閉じる（XMLが読めない場合も閉じてから解析する）
                 sr.Close();
                 resStrm.Close();
+                XmlDoc.LoadXml(xmlText);
 
                 return XmlDoc;
             }

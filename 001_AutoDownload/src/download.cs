@@ -44,9 +44,10 @@ namespace AutoDownload
             Com.PrepareDirectory(Com.OldDirectory, true);
             Com.PrepareDirectory(Com.LogDirectory, false);
 
+            //ファイルの入れ替えを始めたら、キャンセルせずに最後まで行う
             //現在稼働している実行ファイルを「旧ファイル保存用フォルダ」に移動       
             Com.MoveFile(Com.CurrentDirectory, Com.OldDirectory);
-            SetProgress(80, e);
+            this.backgroundWorker.ReportProgress(80);
 
             //新しい実行ファイルをカレントディレクトリに移動
             Com.MoveFile(Com.NewDirectory, Com.CurrentDirectory);
@@ -60,12 +61,16 @@ namespace AutoDownload
             //作業ログの出力
             Com.OutPutLog();
             
-            SetProgress(100, e);
+            this.backgroundWorker.ReportProgress(100);
         }
 
         private void backgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            if (e.Cancelled)
+            if (e.Error != null)
+            {
+                MessageBox.Show(Com.SystemName + " のアップデートに失敗しました。\n" + e.Error.Message + "\n\n再度、" + Com.SystemName + " を起動してください。", Com.MessageTitle);
+            }
+            else if (e.Cancelled)
             {
                 MessageBox.Show(Com.SystemName + "Upadateがキャンセルされました。\n\n再度、" + Com.SystemName + " を起動してください。", Com.MessageTitle);
             }
