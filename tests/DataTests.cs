@@ -90,6 +90,8 @@ namespace TodoApplication.Tests
         [Fact]
         public void TodoIsSavedWithItsUsersAndReadBack()
         {
+            //空のテーブルの最大IDは 0
+            Assert.Equal(0, new Todos().GetMaxId());
             DateTime due = new DateTime(2027, 1, 5, 9, 30, 0);
             int id = SaveTodo("会議", due.ToString("yyyy/MM/dd HH:mm:ss"), 1, true, false, "admin", "user1");
 
@@ -198,7 +200,10 @@ namespace TodoApplication.Tests
         {
             //CategoryListForm.AddItem を 2 回、グリッドで編集して SaveItem
             new Categorys().Save();
-            new Categorys().Save();
+            //Id が空でも新規、値のない項目は空で保存する
+            Categorys blank = new Categorys { Id = string.Empty };
+            Set(blank.BaseField, "Category_Name", null);
+            blank.Save();
             DataTable grid = new Categorys { ListCursor = "CATEGORYS_LIST" }.GetList(BMAppData.User_Id, "");
 
             BMAppData.DB.BeginTransaction();

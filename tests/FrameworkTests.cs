@@ -95,6 +95,10 @@ namespace TodoApplication.Tests
             Assert.Equal(new DateTime(2026, 12, 14, 9, 5, 0), DateTime.Parse((string)Get(form.DataObjects.BaseField, "Todo_Date")));
             //変更のない画面は未保存の確認も変更ログも出さない
             Assert.True(BMCommon.IsFieldEqual(form.DataObjects.BaseField, form.DataObjects.BaseFieldOld));
+            //値のない項目や変更前のない画面は変更ありとする
+            Set(form.DataObjects.BaseField, "Todo_Memo", null);
+            Assert.False(BMCommon.IsFieldEqual(form.DataObjects.BaseField, form.DataObjects.BaseFieldOld));
+            Assert.False(BMCommon.IsFieldEqual(null, form.DataObjects.BaseFieldOld));
             form.Close();
         }
 

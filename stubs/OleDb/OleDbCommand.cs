@@ -26,6 +26,11 @@ namespace System.Data.OleDb
         public OleDbTransaction Transaction { get; set; }
 
         /// <summary>
+        /// SQL の ? に渡す値
+        /// </summary>
+        public OleDbParameterCollection Parameters { get; } = new OleDbParameterCollection();
+
+        /// <summary>
         /// 結果を読み切ったリーダーを返す
         /// </summary>
         public OleDbDataReader ExecuteReader()
@@ -134,6 +139,10 @@ namespace System.Data.OleDb
         {
             SqliteCommand cmd = this.Connection.Sqlite.CreateCommand();
             cmd.CommandText = JetSql.Translate(this.CommandText ?? string.Empty);
+            foreach (object value in this.Parameters.Values)
+            {
+                cmd.Parameters.Add(new SqliteParameter { Value = value });
+            }
             return cmd;
         }
     }

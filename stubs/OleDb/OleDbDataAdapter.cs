@@ -10,6 +10,12 @@ namespace System.Data.OleDb
         /// <summary>SELECT のコマンド</summary>
         private OleDbCommand selectCommand = new OleDbCommand();
 
+        /// <summary>SELECT のコマンド（? に渡す値を設定する）</summary>
+        public OleDbCommand SelectCommand
+        {
+            get { return this.selectCommand; }
+        }
+
         /// <summary>
         /// コンストラクタ
         /// </summary>

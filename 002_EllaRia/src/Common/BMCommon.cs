@@ -13,9 +13,9 @@ namespace EllaRia.Common
     {	
 		public static bool IsFieldEqual(IBMDataField field, IBMDataField fieldOld)
         {
-			if (field == null)
+			if (field == null || fieldOld == null)
 			{
-				return true;
+				return field == fieldOld;
 			}
 
 			Type objectType = field.GetType();
@@ -23,7 +23,7 @@ namespace EllaRia.Common
 
 			foreach (System.Reflection.PropertyInfo prop in propArray)
 			{
-				if (prop.GetValue(field, null).ToString() != prop.GetValue(fieldOld, null).ToString())
+				if (Convert.ToString(prop.GetValue(field, null)) != Convert.ToString(prop.GetValue(fieldOld, null)))
 				{
 					return false;
 				}
@@ -102,8 +102,8 @@ namespace EllaRia.Common
 						//CSVファイルの作成
 						for (int j = 0; j < grid.ColumnCount; j++)
 						{
-							string text = grid[j, i].Value.ToString();
-							text = text.Replace(Environment.NewLine, " ");
+							string text = Convert.ToString(grid[j, i].Value);
+							text = text.Replace(Environment.NewLine, " ").Replace("\"", "\"\"");
 							sw.Write("\"" + text + "\",");
 						}
 						sw.WriteLine("");

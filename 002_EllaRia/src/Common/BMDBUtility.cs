@@ -67,13 +67,18 @@ namespace EllaRia.Common
         /// 指定されたSQLを実行した結果をDataTable型で返す。
         /// </summary>
         /// <param name="sql">検索SQL</param>
+        /// <param name="values">SQLの ? に順に渡す値</param>
         /// <returns></returns>
-        public DataTable GetDataTable(string sql)
+        public DataTable GetDataTable(string sql, params object[] values)
         {
             try
             {
                 dSet = new DataSet();
                 dAdp = new OleDbDataAdapter(sql,cn);
+                foreach (object value in values)
+                {
+                    dAdp.SelectCommand.Parameters.AddWithValue("?", value);
+                }
                 dAdp.Fill(dSet,"data");
                 return dSet.Tables["data"];
             }
@@ -103,6 +108,7 @@ namespace EllaRia.Common
             {
                 cmd.Connection = cn;
                 cmd.CommandText = sql;
+                cmd.Parameters.Clear();
                 reader = cmd.ExecuteReader();
             }
             catch (Exception e)
@@ -135,6 +141,7 @@ namespace EllaRia.Common
 				cmd.Connection = cn;
 				cmd.CommandText = sql;
                 cmd.Transaction = trn;
+                cmd.Parameters.Clear();
                 string i = cmd.ExecuteScalar().ToString();
                 return i;
             }
@@ -148,13 +155,19 @@ namespace EllaRia.Common
         /// 指定されたSQLを実行する。
         /// </summary>
         /// <param name="sql">実行SQL</param>
-        public void ExecSQL(string sql)
+        /// <param name="values">SQLの ? に順に渡す値</param>
+        public void ExecSQL(string sql, params object[] values)
         {
             try
             {
 				cmd.Connection = cn;
 				cmd.CommandText = sql;
                 cmd.Transaction = trn;
+                cmd.Parameters.Clear();
+                foreach (object value in values)
+                {
+                    cmd.Parameters.AddWithValue("?", value);
+                }
                 cmd.ExecuteNonQuery();
             }
             catch (Exception e)

@@ -99,6 +99,10 @@ namespace EllaRia.Common
             {
                 return -100;
             }
+            finally
+            {
+                smtpClient.Dispose();
+            }
 
             return 0;
         }

@@ -62,7 +62,7 @@ namespace EllaRia.Common
 
             msg.AppendFormat("StackTrace: {0}{1}", ex.StackTrace, Environment.NewLine);
 
-            OutLog("システムエラー", msg.ToString());
+            OutLog(title, msg.ToString());
         }
 
         /// <summary>
@@ -72,7 +72,7 @@ namespace EllaRia.Common
         /// <param name="ex">DataGridViewDataErrorEventArgs</param>
         public BMLogger(string title, DataGridViewDataErrorEventArgs ex)
         {
-            OutLog("システムエラー", ex.Exception.ToString());
+            OutLog(title, ex.Exception.ToString());
         }
 
         /// <summary>

@@ -16,9 +16,15 @@ namespace EllaRia.Common
 
         Dictionary<string, string> sql;
 
+        /// <summary>
+        /// Values for the ? placeholders of each cursor's SQL, in order.
+        /// </summary>
+        Dictionary<string, object[]> values;
+
         public BMSQLBuilder()
         {
             sql = new Dictionary<string, string>();
+            values = new Dictionary<string, object[]>();
         }
 
         /// <summary>
@@ -39,8 +45,17 @@ namespace EllaRia.Common
         }
 
         /// <summary>
-        /// Setting an existing cursor overwrites its SQL.
+        /// Setting an existing cursor overwrites its SQL and its values.
         /// </summary>
-        public void SQL(string cursor, string sql) { this.sql[cursor] = sql; }
+        public void SQL(string cursor, string sql, params object[] values) { this.sql[cursor] = sql; this.values[cursor] = values; }
+
+        /// <summary>
+        /// The values given with the cursor's SQL; an unknown cursor has none.
+        /// </summary>
+        public object[] Values(string cursor)
+        {
+            object[] v;
+            return values.TryGetValue(cursor, out v) ? v : new object[0];
+        }
     }
 }

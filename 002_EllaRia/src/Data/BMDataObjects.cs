@@ -87,7 +87,7 @@ namespace EllaRia.Data
                     this.SQLBuilder.SQL(CONST_DEFAULT_EXIST, GetDefaultExistSQL());
                     break;
                 case CONST_DEFAULT_ITEM:
-                    this.SQLBuilder.SQL(CONST_DEFAULT_ITEM, GetDefaultItemSQL(search_str[0]));
+                    this.SQLBuilder.SQL(CONST_DEFAULT_ITEM, GetDefaultItemSQL(), search_str[0]);
                     break;
                 case CONST_DEFAULT_LIST:
                     this.SQLBuilder.SQL(CONST_DEFAULT_LIST, GetDefaultListSQL());
@@ -102,7 +102,7 @@ namespace EllaRia.Data
                     this.SQLBuilder.SQL(CONST_DEFAULT_UPDATE, GetUpdateSQL(this.BaseField));
                     break;
                 case CONST_DEFAULT_DELETE:
-                    this.SQLBuilder.SQL(CONST_DEFAULT_DELETE, GetDefaultDeleteSQL(search_str[0]));
+                    this.SQLBuilder.SQL(CONST_DEFAULT_DELETE, GetDefaultDeleteSQL(), search_str[0]);
                     break;
                 default:
                     break;
@@ -131,7 +131,7 @@ namespace EllaRia.Data
             // カーソル未設定の場合初期カーソルを設定する
             string cursor = this.ItemCursor == null ? CONST_DEFAULT_ITEM : this.ItemCursor;
             this.GetSQL(cursor, searchStr);
-            return BMAppData.DB.GetDataTable(this.SQLBuilder.SQL(cursor));
+            return BMAppData.DB.GetDataTable(this.SQLBuilder.SQL(cursor), this.SQLBuilder.Values(cursor));
         }
 
         /// <summary>
@@ -168,7 +168,10 @@ namespace EllaRia.Data
             string cursor = this.MaxIdCursor == null ? CONST_DEFAULT_MAXID : this.MaxIdCursor;
 
             this.GetSQL(cursor, search_str);
-            return int.Parse(BMAppData.DB.GetScalar(this.SQLBuilder.SQL(cursor)));
+            // 空のテーブルでは MAX が NULL になるので 0 を返す
+            int maxId;
+            int.TryParse(BMAppData.DB.GetScalar(this.SQLBuilder.SQL(cursor)), out maxId);
+            return maxId;
         }
 
         /// <summary>
@@ -179,7 +182,7 @@ namespace EllaRia.Data
         {
             string cursor;
 
-            if (this.Id == null || this.Id == "-1")
+            if (string.IsNullOrEmpty(this.Id) || this.Id == "-1")
             {
                 cursor = this.InsertCursor == null ? CONST_DEFAULT_INSERT : this.InsertCursor;
                 this.GetInsertOther(this.BaseField);
@@ -203,7 +206,7 @@ namespace EllaRia.Data
             string cursor = this.DeleteCursor == null ? CONST_DEFAULT_DELETE : this.DeleteCursor;
             Execute_Other = "削除：【id：" + del_id + "】";
             this.GetSQL(cursor, del_id);
-            BMAppData.DB.ExecSQL(this.SQLBuilder.SQL(cursor));
+            BMAppData.DB.ExecSQL(this.SQLBuilder.SQL(cursor), this.SQLBuilder.Values(cursor));
         }
 
         /// <summary>
@@ -241,7 +244,7 @@ namespace EllaRia.Data
                     sValues += ", ";
                 }
 
-                sValues += tempChar + bindData(item.GetValue(this.BaseField, null).ToString()) + tempChar;
+                sValues += tempChar + bindData(Convert.ToString(item.GetValue(this.BaseField, null))) + tempChar;
             }
 
             if (this as IBMDataUpdateInformation != null)
@@ -287,7 +290,7 @@ namespace EllaRia.Data
 
                 strValues += item.Name;
                 strValues += " = ";
-                strValues += tempChar + bindData(item.GetValue(this.BaseField, null).ToString()) + tempChar;
+                strValues += tempChar + bindData(Convert.ToString(item.GetValue(this.BaseField, null))) + tempChar;
             }
 
             if (this as IBMDataUpdateInformation != null)
@@ -316,7 +319,7 @@ namespace EllaRia.Data
             //// 変数の向こう値を取る
             foreach (PropertyInfo item in pinfo)
             {
-                Execute_Other += getOther(item.Name, item.GetValue(field, null).ToString());
+                Execute_Other += getOther(item.Name, Convert.ToString(item.GetValue(field, null)));
             }
         }
 
@@ -334,7 +337,7 @@ namespace EllaRia.Data
             //// 変数の向こう値を取る
             foreach (PropertyInfo item in pinfo)
             {
-                Execute_Other += getOther(item.Name, item.GetValue(field, null).ToString(), item.GetValue(fieldOld, null).ToString());
+                Execute_Other += getOther(item.Name, Convert.ToString(item.GetValue(field, null)), Convert.ToString(item.GetValue(fieldOld, null)));
             }
         }
 
@@ -427,14 +430,14 @@ namespace EllaRia.Data
         /// デフォルトのアイテム用SQL取得処理
         /// </summary>
         /// <returns>アイテム用SQL</returns>
-        private string GetDefaultItemSQL(string item_id)
+        private string GetDefaultItemSQL()
         {
             string tempSQL = string.Empty;
 
             tempSQL += " SELECT *";
             tempSQL += " FROM " + this.Select_Table_Name;
             tempSQL += " WHERE  del_flg = 0 ";
-            tempSQL += "    AND id      = " + item_id;
+            tempSQL += "    AND id      = ?";
 
             return tempSQL;
         }
@@ -473,7 +476,7 @@ namespace EllaRia.Data
         /// デフォルトの削除用SQL取得処理
         /// </summary>
         /// <returns>削除用SQL</returns>
-        private string GetDefaultDeleteSQL(string del_id)
+        private string GetDefaultDeleteSQL()
         {
             string tempSQL = string.Empty;
 
@@ -481,7 +484,7 @@ namespace EllaRia.Data
             tempSQL += "     del_flg = 1";
             tempSQL += getUpdateUser(execute_type.Delete);
             tempSQL += " WHERE";
-            tempSQL += "     id = " + del_id;
+            tempSQL += "     id = ?";
 
             return tempSQL;
         }

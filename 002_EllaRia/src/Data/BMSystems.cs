@@ -9,8 +9,8 @@ namespace EllaRia.Data
         {
             this.Select_Table_Name = "systems";
             this.Update_Table_Name = "systems";
-            this.BaseField = new BMLogs.DataField();
-            this.BaseFieldOld = new BMLogs.DataField();
+            this.BaseField = new DataField();
+            this.BaseFieldOld = new DataField();
         }
 
         /// <summary>
