@@ -111,6 +111,25 @@ namespace TodoApplication.Tests
         }
 
         [Fact]
+        public void RowActionsOnAnEmptyListChangeNothing()
+        {
+            //権限3のユーザが空の ToDo 一覧をクリックしても F2 の見出しは変わらない
+            BMAppData.Authority_Id = "3";
+            TodoListForm list = new TodoListForm();
+            string caption = Field<Button>(list, "btnF2").Text;
+            list.grdData_Click(list, EventArgs.Empty);
+            Assert.Equal(caption, Field<Button>(list, "btnF2").Text);
+
+            //空の仕事一覧の明細（F4）はメッセージだけ出す
+            WorkListForm works = new WorkListForm();
+            using (ModalCloser closer = new ModalCloser())
+            {
+                typeof(WorkListForm).GetMethod("btnF4_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(works, new object[] { works, EventArgs.Empty });
+                Assert.Equal(new[] { "MessageBoxForm" }, closer.Opened);
+            }
+        }
+
+        [Fact]
         public void PrintPreviewProducesItsPage()
         {
             WindowsFormsApplication2.PrintForm form = new WindowsFormsApplication2.PrintForm();

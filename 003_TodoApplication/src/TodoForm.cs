@@ -245,6 +245,11 @@ namespace TodoApplication
         {
             //WorksDetailListFormクラスのインスタンスを作成し、そのフォーム上で
             //選択した仕事に結び付く明細を表示する
+            if (grdData.CurrentCell == null)
+            {
+                BMMessage.Message("W/データがありません。");
+                return;
+            }
             WorksDetailListForm f = new WorksDetailListForm((int)grdData[0, grdData.CurrentCell.RowIndex].Value);
             f.ShowDialog();
         }
@@ -423,9 +428,12 @@ namespace WindowsFormsApplication2
             e.Graphics.PageUnit = System.Drawing.GraphicsUnit.Millimeter;
 
             //印刷物に描画
-            e.Graphics.DrawString("Visual C#", 
-                    new System.Drawing.Font("Arial", 36, System.Drawing.FontStyle.Underline), 
-                    System.Drawing.Brushes.Blue, 100, 100);
+            using (System.Drawing.Font font = new System.Drawing.Font("Arial", 36, System.Drawing.FontStyle.Underline))
+            {
+                e.Graphics.DrawString("Visual C#", 
+                        font, 
+                        System.Drawing.Brushes.Blue, 100, 100);
+            }
             // Units are millimetres. This draws a 170 by 250 mm frame starting 20 mm from the
             // top-left corner. The next two lines draw two 50 by 10 mm boxes side by side at x =
             // 20 and x = 70.

@@ -412,7 +412,7 @@ namespace TodoApplication
         {
             // Only authority "3" swaps the F2 caption: "Edit" for the user's own rows and
             // "Reference" for rows owned by others.
-            if (BMAppData.Authority_Id == "3")
+            if (BMAppData.Authority_Id == "3" && this.grdData.CurrentCell != null)
             {
                 if (this.grdData[2, this.grdData.CurrentCell.RowIndex].Value.ToString() == BMAppData.User_Id)
                 {
@@ -435,6 +435,7 @@ namespace TodoApplication
             // because that form may have changed users or categories.
             this.Visible = false;
             frm.ShowDialog();
+            frm.Dispose();
             this.Search();
             this.Visible = true;
         }
@@ -476,6 +477,7 @@ namespace TodoApplication
                     message.AppendFormat("内容: {0}{1}", field.Todo_Memo, Environment.NewLine);
                     MessageForm frm = new MessageForm(message.ToString(), true);
                     frm.ShowDialog();
+                    frm.Dispose();
                     logger = new BMLogger(this.Form_Id, "Message", "メッセージを表示しました。");
                     
                 }

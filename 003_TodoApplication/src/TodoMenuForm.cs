@@ -68,6 +68,7 @@ namespace TodoApplication
             // ShowDialog is modal, so the menu stays blocked until the user list is closed. The
             // other menu buttons open their screens the same way.
             form.ShowDialog();
+            form.Dispose();
         }
 
         /// <summary>
@@ -78,6 +79,7 @@ namespace TodoApplication
             // 作業一覧（詳細含む）画面を表示する
             WorkListForm form = new WorkListForm();
             form.ShowDialog();
+            form.Dispose();
         }
 
         /// <summary>
@@ -95,6 +97,7 @@ namespace TodoApplication
             // ToDo管理一覧画面を表示する
             TodoListForm form = new TodoListForm();
             form.ShowDialog();
+            form.Dispose();
         }
 
         /// <summary>
@@ -106,6 +109,7 @@ namespace TodoApplication
             //017_クラス
             WindowsFormsApplication2.ClassTest n = new WindowsFormsApplication2.ClassTest();
             n.ShowDialog();
+            n.Dispose();
         }
 
         /// <summary>
@@ -117,6 +121,7 @@ namespace TodoApplication
 			WindowsFormsApplication2.PrintForm form = new WindowsFormsApplication2.PrintForm();
 			//フォーム表示
 			form.ShowDialog();
+			form.Dispose();
 		}
 
 		/// <summary>
@@ -127,6 +132,7 @@ namespace TodoApplication
 			//ファイルテスト
             WindowsFormsApplication2.FileForm myClass = new WindowsFormsApplication2.FileForm();
 			myClass.ShowDialog();
+			myClass.Dispose();
         }
 
         /// <summary>
@@ -137,6 +143,7 @@ namespace TodoApplication
             // 操作ログ一覧画面を表示する
             EllaRia.UI.BMLogForm form = new EllaRia.UI.BMLogForm();
             form.ShowDialog();
+            form.Dispose();
         }
 
         /// <summary>
