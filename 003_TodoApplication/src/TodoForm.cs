@@ -238,8 +238,8 @@ namespace TodoApplication
         }
 
         /// <summary>
-        /// Column 0 holds the work ID. The value is cast to int, so a row must be selected and the
-        /// cell must hold an int.
+        /// Column 0 holds the work ID. The value is cast to int, so the cell must hold an int; with no
+        /// row selected only a message is shown.
         /// </summary>
         private void btnF4_Click(object sender, EventArgs e)
         {
