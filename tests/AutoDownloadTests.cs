@@ -155,6 +155,22 @@ namespace AutoDownload.Tests
             Assert.Equal(new[] { "app.txt" }, com.UpdateFiles.Select(f => f.FileName));
         }
 
+        /// <summary>画面のスレッドへ送る SynchronizationContext</summary>
+        private sealed class FormContext : SynchronizationContext
+        {
+            private readonly Control control;
+
+            public FormContext(Control control)
+            {
+                this.control = control;
+            }
+
+            public override void Post(SendOrPostCallback d, object state)
+            {
+                this.control.BeginInvoke(d, state);
+            }
+        }
+
         [Fact]
         public void UpdateRunReportsAFailedDownload()
         {
@@ -163,6 +179,11 @@ namespace AutoDownload.Tests
             using (ModalCloser closer = new ModalCloser())
             {
                 download form = new download();
+                //Mono の WindowsFormsSynchronizationContext は最初に使われたスレッドへ送るので、
+                //BackgroundWorker の完了をこの画面のスレッドへ送る（本番は1スレッドなので同じになる）
+                SynchronizationContext context = SynchronizationContext.Current;
+                IntPtr handle = form.Handle; //BeginInvoke の前にハンドルを作る
+                SynchronizationContext.SetSynchronizationContext(new FormContext(form));
                 form.Show();
                 for (int i = 0; i < 600 && !form.IsDisposed; i++)
                 {
@@ -170,6 +191,7 @@ namespace AutoDownload.Tests
                     Thread.Sleep(50);
                 }
 
+                SynchronizationContext.SetSynchronizationContext(context);
                 Assert.True(form.IsDisposed);
                 Assert.Contains(closer.Texts, t => t.Contains("アップデートに失敗しました"));
                 Assert.DoesNotContain(closer.Texts, t => t.Contains("完了"));
