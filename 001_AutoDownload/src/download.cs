@@ -18,7 +18,7 @@ namespace AutoDownload
         {
         }
 
-        private void Form1_Shown(object sender, EventArgs e)
+        private void download_Shown(object sender, EventArgs e)
         {
             this.backgroundWorker.RunWorkerAsync();
         }

@@ -81,7 +81,7 @@ namespace EllaRia.UI {
             this.Controls.Add(this.txtSearch2);
             this.Controls.Add(this.txtSearch1);
             this.Name = "BMUserListForm";
-            this.Load += new System.EventHandler(this.Form3_Load);
+            this.Load += new System.EventHandler(this.BMUserListForm_Load);
             this.Controls.SetChildIndex(this.lblSearch7, 0);
             this.Controls.SetChildIndex(this.lblSearch4, 0);
             this.Controls.SetChildIndex(this.lblSearch8, 0);

@@ -32,7 +32,7 @@ namespace EllaRia.UI
 
 		}
 
-		private void Form3_Load(object sender, EventArgs e)
+		private void BMUserListForm_Load(object sender, EventArgs e)
 		{
 
 		}
