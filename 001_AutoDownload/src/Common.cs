@@ -177,7 +177,7 @@ namespace AutoDownload
         {
 
             Int32 total = this.DownloadFileSize;
-            Int32 parcent = 20;
+            Int32 percent = 20;
 
             //オブジェクト作成
             WebClient wc = new WebClient();
@@ -192,7 +192,7 @@ namespace AutoDownload
                     wc.DownloadFile(Common.Url + updateFile.FileName, NewDirectory + "\\" + updateFile.FileName);
                     try
                     {
-                        parcent += Int32.Parse(updateFile.FileSize) * 100 / total / 2;
+                        percent += Int32.Parse(updateFile.FileSize) * 100 / total / 2;
                     }
                     catch(Exception)
                     { 

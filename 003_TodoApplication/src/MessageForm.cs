@@ -48,7 +48,7 @@ namespace TodoApplication
             // "ApplicationName" item.
             txtSystemName.Text = "GroupToDo";
             txtSystemName.ForeColor = BMColor.BM_FOCUSED;
-            txtMessage.ForeColor = BMColor.BM_INPUT_ZOON;
+            txtMessage.ForeColor = BMColor.BM_INPUT_ZONE;
             txtMessage.Text = msg;
 
 			// Focus goes to the read-only message box with an empty selection, so no text shows

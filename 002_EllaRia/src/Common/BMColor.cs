@@ -12,7 +12,7 @@ namespace EllaRia.Common
         public readonly static Color BM_TITLE_BAR = System.Drawing.Color.MidnightBlue;
 
         /// <summary> ぼかし色 </summary>
-        public readonly static Color BM_INPUT_ZOON = System.Drawing.Color.PowderBlue;
+        public readonly static Color BM_INPUT_ZONE = System.Drawing.Color.PowderBlue;
 
         /// <summary> フォーカスを得た時の色 </summary>
         public readonly static Color BM_FOCUSED = System.Drawing.Color.Gold;

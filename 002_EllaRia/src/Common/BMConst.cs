@@ -117,7 +117,7 @@ namespace EllaRia.Common
             /// グリッド列の標準幅
             /// </summary>
 
-            public enum DefaultGridWith
+            public enum DefaultGridWidth
             {
                 Id = 50,
                 Name = 100,

@@ -23,10 +23,10 @@ namespace EllaRia.Common
                 string MDB_DST = pass + "\\BMDB_" + DateTime.Now.ToString("yyyyMMddHHmm") + ".sib";
 
                 // パスワードがかかっている場合は、プロバイダ送信後に追加
-                string Data_Passsword = ";Jet OLEDB:Database Password=YOUR_DB_PASSWORD";
+                string Data_Password = ";Jet OLEDB:Database Password=YOUR_DB_PASSWORD";
 
                 // 最適化
-                je.CompactDatabase(Data_Original + MDB_SRC + Data_Passsword, Data_Original + MDB_DST + Data_Passsword);
+                je.CompactDatabase(Data_Original + MDB_SRC + Data_Password, Data_Original + MDB_DST + Data_Password);
                 File.Delete(MDB_SRC);
                 File.Copy(MDB_DST, MDB_SRC);
                 BMMessage.Message("I/バックアップ・最適化が完了しました。再度アプリケーションを立ち上げてください。");

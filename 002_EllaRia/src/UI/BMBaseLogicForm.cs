@@ -352,7 +352,7 @@ namespace EllaRia.UI
         {
             // Nothing is logged here, unlike the criteria overload, so refreshes after edit or
             // delete add no Search entry.
-            privateSerach();
+            privateSearch();
         }
 
         /// <summary>
@@ -364,10 +364,10 @@ namespace EllaRia.UI
             BMLogger logger = new BMLogger(Form_Id, BMConst.ACTION_ID.Search.ToString(), "");
             // Stored so that refreshes after add, edit or delete keep the same filter.
             SearchString = str;
-            privateSerach();
+            privateSearch();
         }
 
-        private void privateSerach()
+        private void privateSearch()
         {
             Grid.DataSource = DataObjects.GetList(SearchString);
             if (Grid.Rows.Count > 0)

@@ -23,7 +23,7 @@ namespace EllaRia.UI.Controls
         protected override void OnLeave(EventArgs e)
         {
             base.OnLeave(e);
-            this.BackColor = BMColor.BM_INPUT_ZOON;
+            this.BackColor = BMColor.BM_INPUT_ZONE;
         }
     }
 }
