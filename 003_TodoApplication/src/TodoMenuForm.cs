@@ -107,9 +107,9 @@ namespace TodoApplication
         private void btnMenu5_Click(object sender, EventArgs e)
         {
             //017_クラス
-            WindowsFormsApplication2.ClassTest n = new WindowsFormsApplication2.ClassTest();
-            n.ShowDialog();
-            n.Dispose();
+            WindowsFormsApplication2.ClassTest form = new WindowsFormsApplication2.ClassTest();
+            form.ShowDialog();
+            form.Dispose();
         }
 
         /// <summary>
@@ -130,9 +130,9 @@ namespace TodoApplication
 		private void btnMenu7_Click(object sender, System.EventArgs e)
 		{
 			//ファイルテスト
-            WindowsFormsApplication2.FileForm myClass = new WindowsFormsApplication2.FileForm();
-			myClass.ShowDialog();
-			myClass.Dispose();
+            WindowsFormsApplication2.FileForm form = new WindowsFormsApplication2.FileForm();
+			form.ShowDialog();
+			form.Dispose();
         }
 
         /// <summary>

@@ -16,11 +16,11 @@ namespace EllaRia.Common
 
                 // 暗号化プロバイダと最適化前DB名とパス
                 string Data_Original = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=";
-                string pass = BMXMLUtility.GetClientXmlItem("DBPath") == string.Empty ? Environment.CurrentDirectory : BMXMLUtility.GetClientXmlItem("DBPath");
-                string MDB_SRC = pass + BMXMLUtility.GetClientXmlItem("DBName");
+                string path = BMXMLUtility.GetClientXmlItem("DBPath") == string.Empty ? Environment.CurrentDirectory : BMXMLUtility.GetClientXmlItem("DBPath");
+                string MDB_SRC = path + BMXMLUtility.GetClientXmlItem("DBName");
 
                 // 最適化後DB名 ※バックアップも兼ねて日付付きにしています
-                string MDB_DST = pass + "\\BMDB_" + DateTime.Now.ToString("yyyyMMddHHmm") + ".sib";
+                string MDB_DST = path + "\\BMDB_" + DateTime.Now.ToString("yyyyMMddHHmm") + ".sib";
 
                 // パスワードがかかっている場合は、プロバイダ送信後に追加
                 string Data_Password = ";Jet OLEDB:Database Password=YOUR_DB_PASSWORD";
