@@ -226,8 +226,8 @@ namespace TodoApplication
         public override void AddItem()
         {
             //レコード追加前処理
-            EllaRia.Data.IBMDataField data = new Works.DataField();
-            ((Works.DataField)data).user_id = BMAppData.User_Id;//新規登録の場合に初期値としてログイン中のユーザのIDをセットする
+            Works.DataField data = new Works.DataField();
+            data.user_id = BMAppData.User_Id;//新規登録の場合に初期値としてログイン中のユーザのIDをセットする
             // A fresh Works object, so no Id left behind by SaveItem is carried into this insert.
             works = new Works();
             works.BaseField = data;

@@ -247,7 +247,7 @@ namespace EllaRia.Data
                 sValues += tempChar + bindData(Convert.ToString(item.GetValue(this.BaseField, null))) + tempChar;
             }
 
-            if (this as IBMDataUpdateInformation != null)
+            if (this is IBMDataUpdateInformation)
             {
                 sField += " ,insert_user ";
                 sField += " ,insert_time ";
@@ -293,7 +293,7 @@ namespace EllaRia.Data
                 strValues += tempChar + bindData(Convert.ToString(item.GetValue(this.BaseField, null))) + tempChar;
             }
 
-            if (this as IBMDataUpdateInformation != null)
+            if (this is IBMDataUpdateInformation)
             {
                 strValues += getUpdateUser(execute_type.Update);
             }

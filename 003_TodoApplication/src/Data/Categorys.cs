@@ -76,7 +76,7 @@ namespace TodoApplication.Data {
             if (objTable.Rows.Count == 1) {
 
                 // データを格納
-                DataRow row = (DataRow)objTable.Rows[0];
+                DataRow row = objTable.Rows[0];
 
                 // 新しくフィールドのインスタンスを生成
                 DataField objClass = new DataField();
