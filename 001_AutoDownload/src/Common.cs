@@ -42,10 +42,8 @@ namespace AutoDownload
         /// </summary>
         public void GetUpdateFile()
         {
-            XmlDocument xml = new XmlDocument();
-
             //サーバのXMLを取得。
-            xml = serverLoadXml();
+            XmlDocument xml = serverLoadXml();
             if (xml == null)
             {
                 return;

@@ -59,8 +59,7 @@ namespace TodoApplication
                 Todos_users users = new Todos_users();
                 users.ListCursor = "TODOS_USERS_LIST";
 
-                DataTable userTable = new DataTable();
-                userTable = users.GetList(Id);
+                DataTable userTable = users.GetList(Id);
 
                 for (int i = 0; i < userTable.Rows.Count; i++)
                 {
@@ -119,7 +118,7 @@ namespace TodoApplication
                 AddTodosUsersData();
 
                 //ロガー起動
-                BMLogger logs = new BMLogger(Form_Id, "Save", DataObjects.Execute_Other);
+                new BMLogger(Form_Id, "Save", DataObjects.Execute_Other);
                 BMAppData.DB.Commit();
                 BMMessage.Message("I/登録しました。");
                 Close();
@@ -143,9 +142,8 @@ namespace TodoApplication
             }
 
             WorksDetails works = new WorksDetails();
-            DataTable details = new DataTable();
             works.ListCursor = "DETAILS_LIST_FOR_SAVE";
-            details = works.GetList(cmbWorks.Code);
+            DataTable details = works.GetList(cmbWorks.Code);
 
             try
             {
@@ -181,7 +179,7 @@ namespace TodoApplication
                     todos.Save();
 
                     // ロガー起動
-                    BMLogger logs = new BMLogger(Form_Id, "SaveWork", todos.Execute_Other);
+                    new BMLogger(Form_Id, "SaveWork", todos.Execute_Other);
 
                     // ユーザ情報を登録
                     AddTodosUsersData();
@@ -190,7 +188,7 @@ namespace TodoApplication
                 BMAppData.DB.Commit();
 
                 // ロガー起動（メッセージ）
-                BMLogger logswork = new BMLogger(Form_Id, "SaveWork", "追加：作業「" + cmbWorks.Text + "」を作成しました。");
+                new BMLogger(Form_Id, "SaveWork", "追加：作業「" + cmbWorks.Text + "」を作成しました。");
 
                 // The count is the number of template rows, and zero rows still commits and
                 // reports 0.

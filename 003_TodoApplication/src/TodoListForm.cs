@@ -447,8 +447,7 @@ namespace TodoApplication
         /// <param name="e"></param>
         private void backgroundWorker_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
-            Todos.DataField field = new Todos.DataField();
-            BMLogger logger;
+            Todos.DataField field;
 
             int mail_flg = 0;
 
@@ -478,7 +477,7 @@ namespace TodoApplication
                     MessageForm frm = new MessageForm(message.ToString(), true);
                     frm.ShowDialog();
                     frm.Dispose();
-                    logger = new BMLogger(this.Form_Id, "Message", "メッセージを表示しました。");
+                    new BMLogger(this.Form_Id, "Message", "メッセージを表示しました。");
                     
                 }
 

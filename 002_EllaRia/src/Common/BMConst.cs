@@ -15,11 +15,7 @@ namespace EllaRia.Common
         #region ユーザー定義関数
         public static string DbPath()
         {
-            string DBFileName;
-
-            DBFileName = BMXMLUtility.GetClientXmlItem("DBPath") == string.Empty ? Environment.CurrentDirectory : BMXMLUtility.GetClientXmlItem("DBPath");
-
-            return DBFileName;
+            return BMXMLUtility.GetClientXmlItem("DBPath") == string.Empty ? Environment.CurrentDirectory : BMXMLUtility.GetClientXmlItem("DBPath");
         }
 
         /// <summary>

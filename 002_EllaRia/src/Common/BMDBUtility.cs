@@ -142,8 +142,7 @@ namespace EllaRia.Common
 				cmd.CommandText = sql;
                 cmd.Transaction = trn;
                 cmd.Parameters.Clear();
-                string i = cmd.ExecuteScalar().ToString();
-                return i;
+                return cmd.ExecuteScalar().ToString();
             }
             catch (NullReferenceException)
             {

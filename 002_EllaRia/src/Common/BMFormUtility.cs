@@ -33,13 +33,11 @@ namespace EllaRia.Common
 								ctrl.Text = fieldProp.GetValue(field, null).ToString();
 								break;
 							case "BMCheckBox":
-								bool bCheck = false;
-								bCheck = (bool)fieldProp.GetValue(field, null);
+								bool bCheck = (bool)fieldProp.GetValue(field, null);
 								ctrl.GetType().GetProperty("Checked").SetValue(ctrl, bCheck, null);
 								break;
 							case "BMComboBox":
-								string codeVal = string.Empty;
-								codeVal = fieldProp.GetValue(field, null).ToString();
+								string codeVal = fieldProp.GetValue(field, null).ToString();
 								ctrl.GetType().GetProperty("Code").SetValue(ctrl, codeVal, null);
 								break;
 							case "BMDateTimePicker":
@@ -91,13 +89,11 @@ namespace EllaRia.Common
 								}
 								break;
 							case "BMCheckBox":
-								bool bCheck = false;
-								bCheck = (bool)ctrl.GetType().GetProperty("Checked").GetValue(ctrl, null);
+								bool bCheck = (bool)ctrl.GetType().GetProperty("Checked").GetValue(ctrl, null);
 								fieldProp.SetValue(field, bCheck, null);
 								break;
 							case "BMComboBox":
-								string codeVal = string.Empty;
-								codeVal = ctrl.GetType().GetProperty("Code").GetValue(ctrl, null).ToString();
+								string codeVal = ctrl.GetType().GetProperty("Code").GetValue(ctrl, null).ToString();
 								if (fieldProp.PropertyType.Name == "Int32") {
 									if (int.TryParse(codeVal, out intChk)) {
 										fieldProp.SetValue(field, int.Parse(codeVal), null);

@@ -236,8 +236,7 @@ namespace EllaRia.Data
 
             foreach (PropertyInfo item in pinfo)
             {
-                string tempChar = string.Empty;
-                tempChar = this.sqlChar(item.PropertyType.ToString());
+                string tempChar = this.sqlChar(item.PropertyType.ToString());
 
                 if (sValues != string.Empty)
                 {

@@ -228,7 +228,7 @@ namespace EllaRia.UI
         private void BMBaseLogicForm_Load(object sender, EventArgs e)
         {
             // The logger is built only to record the Open action; the instance is not kept.
-            BMLogger logger = new BMLogger(Form_Id, BMConst.ACTION_ID.Open.ToString(), "");
+            new BMLogger(Form_Id, BMConst.ACTION_ID.Open.ToString(), "");
         }
 
         /// <summary>
@@ -316,7 +316,7 @@ namespace EllaRia.UI
                     id = Grid[0, line].Value.ToString();
 
                     DataObjects.Delete(id);
-                    BMLogger logger = new BMLogger(Form_Id, BMConst.ACTION_ID.Delete.ToString(), DataObjects.Execute_Other);
+                    new BMLogger(Form_Id, BMConst.ACTION_ID.Delete.ToString(), DataObjects.Execute_Other);
 
                     SearchItem();
                     if (Grid.Rows.Count == 0)
@@ -361,7 +361,7 @@ namespace EllaRia.UI
         /// <param name="str">データストアプロシージャに渡す検索パラメータ</param>
         public void SearchItem(params string[] str)
         {
-            BMLogger logger = new BMLogger(Form_Id, BMConst.ACTION_ID.Search.ToString(), "");
+            new BMLogger(Form_Id, BMConst.ACTION_ID.Search.ToString(), "");
             // Stored so that refreshes after add, edit or delete keep the same filter.
             SearchString = str;
             privateSearch();
@@ -388,7 +388,7 @@ namespace EllaRia.UI
         public void CsvItem()
         {
             BMCommon.OutPutCsv(Grid);
-            BMLogger logger = new BMLogger(Form_Id, "Csv", "CSVファイルが出力されました。");
+            new BMLogger(Form_Id, "Csv", "CSVファイルが出力されました。");
         }
 
         public virtual void FormClose()

@@ -31,7 +31,6 @@ namespace EllaRia.UI
 			if (!BMValidate.Exec(txtUserId)) return;
 			if (!BMValidate.Exec(txtPassword)) return;
 
-			BMUsers user = new BMUsers();
 			this.login(txtUserId.Text, txtPassword.Text);
 
 			// ログイン時に操作ログを更新
