@@ -106,7 +106,6 @@ namespace TodoApplication
         /// </summary>
         private void btnMenu5_Click(object sender, EventArgs e)
         {
-            //017_クラス
             WindowsFormsApplication2.ClassTest form = new WindowsFormsApplication2.ClassTest();
             form.ShowDialog();
             form.Dispose();
@@ -117,7 +116,6 @@ namespace TodoApplication
         /// </summary>
         private void btnMenu6_Click(object sender, System.EventArgs e)
         {
-            //06_印刷
 			WindowsFormsApplication2.PrintForm form = new WindowsFormsApplication2.PrintForm();
 			//フォーム表示
 			form.ShowDialog();

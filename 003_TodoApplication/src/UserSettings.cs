@@ -26,9 +26,6 @@ namespace TodoApplication
         /// </summary>
         /// <param name="cursorName">カーソル名</param>
         /// <param name="search">検索条件</param>
-        /// <remarks>
-        /// PGサンプル⑤TodoUserXXXX.cs
-        /// </remarks>
         protected override void GetSQL(string cursorName, params string[] search_str)
         {
             // The base method is called first. This switch then adds only the SETTINGS_ITEM
@@ -63,9 +60,6 @@ namespace TodoApplication
         /// 一件取得処理
         /// </summary> 
         /// <param name="search_str">SQL条件</param>
-        /// <remarks>
-        /// PGサンプル⑤TodoUserXXXX.cs
-        /// </remarks>
         public override System.Data.DataTable GetItem(params string[] search_str)
         {
             // Fields are filled only when exactly one row comes back. With zero rows or several
@@ -131,9 +125,6 @@ namespace TodoApplication
         /// <summary>
         /// データクラス
         /// </summary>
-        /// <remarks>
-        /// PGサンプル⑤TodoUserXXXX.cs
-        /// </remarks>
         internal class DataField : IBMDataField
         {
             public string User_Id { get; set; }
