@@ -93,9 +93,7 @@ namespace TodoApplication
 
         private string GetExistSQL(params string[] search_str)
         {
-            string str = string.Empty;
-            
-            str = " SELECT id ";
+            string str = " SELECT id ";
             str += " FROM " + Select_Table_Name;
             str += " WHERE ";
             str += "     todo_id =  " + bindData(ToTodoId(search_str[0]));
@@ -106,9 +104,7 @@ namespace TodoApplication
 
         private string GetListSQL(params string[] search_str)
         {
-            string str = string.Empty;
-
-            str = " SELECT user_id ";
+            string str = " SELECT user_id ";
             str += " FROM " + Select_Table_Name;
             str += " WHERE ";
             str += "     todo_id =  " + bindData(ToTodoId(search_str[0]));
@@ -118,9 +114,7 @@ namespace TodoApplication
 
         private string GetDeleteSQL(params string[] search_str)
         {
-            string str = string.Empty;
-
-            str = " DELETE * ";
+            string str = " DELETE * ";
             str += " FROM " + Update_Table_Name;
             str += " WHERE ";
             str += "     todo_id =  " + bindData(ToTodoId(search_str[0]));
