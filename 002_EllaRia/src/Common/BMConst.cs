@@ -54,12 +54,10 @@ namespace EllaRia.Common
             }
 
             //コネクションパラメーター文字列を返す
-            string ConnParam =      
+            return
                     "Provider=Microsoft.Jet.OLEDB.4.0;" +
                     "Data Source=" + DBFileName + ";" +
                     "Jet OLEDB:Database Password=YOUR_DB_PASSWORD";
-
-            return ConnParam;
         }
         #endregion
 
